@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class UIControl : MonoBehaviour {
+
+	public static bool isBrakesOn;
+}
