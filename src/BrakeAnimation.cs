@@ -15,7 +15,7 @@ public class BrakeAnimation : MonoBehaviour {
 	public static BrakeAnimation _this;
 
 	private int index = 1;
-	private int index1 = 1;
+	private int nitroIndex = 1;
 
 	//Use this to initialize variables.
 	void Start () {
@@ -62,10 +62,10 @@ public class BrakeAnimation : MonoBehaviour {
 	}
 
 	void AnimationNitro(){
-		Debug.Log ("Nitro : " + index1);
-		NitroOBJ.GetComponent<Image> ().sprite = nitro[index1++];
-		if (index1 >= 60) {
-			index1 = 0;
+		Debug.Log ("Nitro : " + nitroIndex);
+		NitroOBJ.GetComponent<Image> ().sprite = nitro[nitroIndex++];
+		if (nitroIndex >= 60) {
+			nitroIndex = 0;
 		}
 	}
 }
